@@ -195,4 +195,11 @@ namespace Devart.Data.Linq
 			}
 		}
 	}
+
+	public class ChangeConflictException : Exception
+	{
+		public ChangeConflictException(string message) : base(message)
+		{
+		}
+	}
 }

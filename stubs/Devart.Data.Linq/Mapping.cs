@@ -24,11 +24,6 @@ namespace Devart.Data.Linq.Mapping
 	[AttributeUsage(AttributeTargets.Property)]
 	public class ColumnAttribute : Attribute
 	{
-		public ColumnAttribute()
-		{
-			this.CanBeNull = true;
-		}
-
 		public string Name { get; set; }
 
 		public string Storage { get; set; }

@@ -33,11 +33,4 @@ namespace Devart.Data.Linq
 			return this.GetEnumerator();
 		}
 	}
-
-	public class ChangeConflictException : System.Exception
-	{
-		public ChangeConflictException(string message) : base(message)
-		{
-		}
-	}
 }
