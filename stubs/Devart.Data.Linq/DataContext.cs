@@ -136,7 +136,7 @@ namespace Devart.Data.Linq
 				return;
 			}
 			List<int> checks = Enumerable.Range(0, values.Length).Where(i => table.Columns[i].Attribute.IsPrimaryKey || table.Columns[i].Attribute.UpdateCheck != UpdateCheck.Never).ToList();
-			string text = "UPDATE " + table.Name + " SET " + string.Join(", ", changed.Select((c, i) => table.Columns[c].Name + " = @p" + i)) + " WHERE " + string.Join(" AND ", checks.Select((c, i) => table.Columns[c].Name + " IS @p" + (changed.Count + i)));
+			string text = "UPDATE " + table.Name + " SET " + string.Join(", ", changed.Select((c, i) => table.Columns[c].Name + " = @p" + i)) + " WHERE " + Match(table, checks, changed.Count);
 			if (this.Execute(transaction, text, changed.Select(c => values[c]).Concat(checks.Select(c => original[c]))) == 0)
 			{
 				throw new ChangeConflictException("Row not found or changed.");
@@ -149,7 +149,15 @@ namespace Devart.Data.Linq
 			object[] original;
 			object[] values = this.tracked.TryGetValue(row, out original) && original != null ? original : table.Read(row);
 			List<int> keys = Enumerable.Range(0, values.Length).Where(i => table.Columns[i].Attribute.IsPrimaryKey).ToList();
-			this.Execute(transaction, "DELETE FROM " + table.Name + " WHERE " + string.Join(" AND ", keys.Select((c, i) => table.Columns[c].Name + " IS @p" + i)), keys.Select(c => values[c]));
+			this.Execute(transaction, "DELETE FROM " + table.Name + " WHERE " + Match(table, keys, 0), keys.Select(c => values[c]));
+		}
+
+		/// <summary>
+		/// The null-safe match of the given columns to the parameters from @p first on.
+		/// </summary>
+		private static string Match(MetaTable table, List<int> columns, int first)
+		{
+			return string.Join(" AND ", columns.Select((c, i) => table.Columns[c].Name + " IS @p" + (first + i)));
 		}
 
 		private DbCommand Command(DbTransaction transaction, string text, IEnumerable<object> values)
