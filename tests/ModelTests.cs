@@ -167,6 +167,24 @@ namespace MainContext.Tests
 			}
 		}
 
+		[Fact]
+		public void DeleteOnSubmitRemovesARowThatTheSameSubmitChangedOrAdded()
+		{
+			this.RoundTrip(s => s.ScopeName = "Language", new Scope { ScopeValue = "1", ScopeName = "Lang" }, new Scope { ScopeValue = "2", ScopeName = "Math" });
+			using (DataContext context = this.Open())
+			{
+				Scope scope = context.GetTable<Scope>().Single();
+				scope.ScopeValue = "3";
+				context.GetTable<Scope>().DeleteOnSubmit(scope);
+				SkillsNote added = new SkillsNote { SkillNote = "Good" };
+				context.GetTable<SkillsNote>().InsertOnSubmit(added);
+				context.GetTable<SkillsNote>().DeleteOnSubmit(added);
+				context.SubmitChanges();
+				Assert.Empty(context.GetTable<Scope>());
+				Assert.Empty(context.GetTable<SkillsNote>());
+			}
+		}
+
 		private static Teaching Teaching(string classValue)
 		{
 			return new Teaching { ClassValue = classValue, ClassName = "Class " + classValue, SectionName = "A", SectionValue = "1", Room = "11", ItemName = "Math", ItemValue = "M", TeacherId = "Teacher " + classValue };

@@ -53,7 +53,7 @@ namespace Devart.Data.Linq
 				{
 					this.Insert(transaction, row, done);
 				}
-				foreach (KeyValuePair<object, object[]> entry in this.tracked.Where(entry => entry.Value != null))
+				foreach (KeyValuePair<object, object[]> entry in this.tracked.Where(entry => entry.Value != null && !this.Deletes.Contains(entry.Key)))
 				{
 					this.Update(transaction, entry.Key, entry.Value);
 					done.Add(() => this.tracked[entry.Key] = null);

@@ -20,7 +20,10 @@ namespace Devart.Data.Linq
 
 		public void DeleteOnSubmit(T entity)
 		{
-			this.context.Deletes.Add(entity);
+			if (!this.context.Inserts.Remove(entity))
+			{
+				this.context.Deletes.Add(entity);
+			}
 		}
 
 		public IEnumerator<T> GetEnumerator()
